@@ -1,4 +1,4 @@
-namespace ElegxosMiFisikwnProswpwn.GSISServiceReference {
+namespace PhoneApp3.ServiceReference1 {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -310,7 +310,7 @@ namespace ElegxosMiFisikwnProswpwn.GSISServiceReference {
     }
 }
 
-namespace ElegxosMiFisikwnProswpwn.GSISServiceReference {
+namespace PhoneApp3.ServiceReference1 {
     
     
     /// <remarks/>
@@ -320,9 +320,9 @@ namespace ElegxosMiFisikwnProswpwn.GSISServiceReference {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://gr/gsis/rgwsbasstoixn/RgWsBasStoixN.wsdl/rgWsBasStoixN", ReplyAction="*")]
         [System.ServiceModel.DataContractFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc)]
-        System.IAsyncResult BeginrgWsBasStoixN(string pAfm, ref ElegxosMiFisikwnProswpwn.GSISServiceReference.RgWsBasStoixNRtUser pBasStoixNRec_out, ref decimal pCallSeqId_out, ref ElegxosMiFisikwnProswpwn.GSISServiceReference.GenWsErrorRtUser pErrorRec_out, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginrgWsBasStoixN(string pAfm, ref PhoneApp3.ServiceReference1.RgWsBasStoixNRtUser pBasStoixNRec_out, ref decimal pCallSeqId_out, ref PhoneApp3.ServiceReference1.GenWsErrorRtUser pErrorRec_out, System.AsyncCallback callback, object asyncState);
         
-        void EndrgWsBasStoixN(ref ElegxosMiFisikwnProswpwn.GSISServiceReference.RgWsBasStoixNRtUser pBasStoixNRec_out, ref decimal pCallSeqId_out, ref ElegxosMiFisikwnProswpwn.GSISServiceReference.GenWsErrorRtUser pErrorRec_out, System.IAsyncResult result);
+        void EndrgWsBasStoixN(ref PhoneApp3.ServiceReference1.RgWsBasStoixNRtUser pBasStoixNRec_out, ref decimal pCallSeqId_out, ref PhoneApp3.ServiceReference1.GenWsErrorRtUser pErrorRec_out, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://gr/gsis/rgwsbasstoixn/RgWsBasStoixN.wsdl/rgWsBasStoixNVersionInfo", ReplyAction="*")]
         [System.ServiceModel.DataContractFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc)]
