@@ -22,8 +22,10 @@ namespace GsisService
         static readonly XNamespace T = "http://gr/gsis/rgwsbasstoixn/RgWsBasStoixN.wsdl/types/";
         static readonly XNamespace I = "http://www.w3.org/2001/XMLSchema-instance";
         static readonly string[] ErrorMembers = { "errorDescr", "errorCode" };
-        static string[] members;
-        static Dictionary<string, string[]> registry;
+        static readonly string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registry.tsv"));
+        static readonly string[] members = lines[0].Split('\t');
+        static readonly Dictionary<string, string[]> registry = lines.Skip(1).Select(line => line.Split('\t'))
+            .ToDictionary(record => record[Array.IndexOf(members, "afm")]);
         static long calls;
 
         static void Main(string[] args)
@@ -35,10 +37,6 @@ namespace GsisService
         // Serves on 127.0.0.1:port in the background and returns the address.
         public static string Start(int port)
         {
-            var lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registry.tsv"));
-            members = lines[0].Split('\t');
-            int afm = Array.IndexOf(members, "afm");
-            registry = lines.Skip(1).Select(line => line.Split('\t')).ToDictionary(record => record[afm]);
             string address = "http://127.0.0.1:" + port + "/";
             var listener = new HttpListener();
             listener.Prefixes.Add(address);
