@@ -29,6 +29,9 @@ namespace PhoneApp3
                 // The result is read only when Error is null, because its getter throws otherwise.
                 // textBlock1 binds to onomasia through this DataContext.
                 LayoutRoot.DataContext = e.pBasStoixNRec_out;
+                // The service answers an unknown ΑΦΜ or a refused call in the error record.
+                if (e.pErrorRec_out.errorCode != null)
+                    MessageBox.Show(e.pErrorRec_out.errorDescr);
             }else {
                 MessageBox.Show("Σημειώθηκε σφάλμα. Παρακαλώ ελέγξτε την σύνδεση του δικτύου σας ή προσπαθήστε αργότερα");
             }
@@ -58,6 +61,9 @@ namespace PhoneApp3
             bool isValid = afm.Length == 9;
             if (!isValid)
                 return false;
+            foreach (char c in afm)
+                if (c < '0' || c > '9')
+                    return false;
             int multiplyFactor = 2;
             int i = 7;
             long sum = 0;

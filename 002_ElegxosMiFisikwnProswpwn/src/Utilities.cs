@@ -17,6 +17,7 @@ namespace ElegxosMiFisikwnProswpwn
             int i, j;
 
             if (AFM.Length != 9) return false;
+            foreach (char c in AFM) if (c < '0' || c > '9') return false;
 
             // epanalhptikos upologismos toy a8roismatos
             for (i = 2, j = 7, lx = 0; j >= 0; --j, i += i)
