@@ -50,7 +50,7 @@ namespace PhoneApp3
             {
                 IsVisible = true,
                 IsIndeterminate = true,
-                Text = ("Παρακαλώ περιμένετε...") 
+                Text = "Παρακαλώ περιμένετε..."
             };
             SystemTray.SetProgressIndicator(this, progressInd);
             cl.rgWsBasStoixNAsync(textBox1.Text.Trim(), new RgWsBasStoixNRtUser(), 0, new GenWsErrorRtUser());
@@ -58,8 +58,7 @@ namespace PhoneApp3
 
         private  bool CheckAFM(string afm)
         {
-            bool isValid = afm.Length == 9;
-            if (!isValid)
+            if (afm.Length != 9)
                 return false;
             foreach (char c in afm)
                 if (c < '0' || c > '9')
@@ -70,14 +69,14 @@ namespace PhoneApp3
             while (i >= 0)
             {
                 // Weights run 2, 4, ... 256 from afm[7] back to afm[0].
-                sum += multiplyFactor * (long)(afm[i] - '0');
+                sum += multiplyFactor * (afm[i] - '0');
                 i--;
                 multiplyFactor *= 2;
             }
             long checkSum = sum % 11;
             // A remainder of 10 cannot fit in one digit, so it requires check digit 0. For
             // example, 123456783 sums to 1004, and 1004 % 11 = 3, which matches the last digit.
-            return checkSum == 10 ? afm[8] == '0' : (long)(afm[8] - '0') == checkSum;
+            return checkSum == 10 ? afm[8] == '0' : (afm[8] - '0') == checkSum;
         }
             
     }
